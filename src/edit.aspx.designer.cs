@@ -624,5 +624,43 @@ namespace ASP {
 
             return __ctrl;
         }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlRadPageView3() {
+            global::Telerik.Web.UI.RadPageView __ctrl;
+            
+            __ctrl = new global::Telerik.Web.UI.RadPageView();
+            
+            this.RadPageView3 = __ctrl;
+            
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            
+            ((System.Web.UI.Control)(__ctrl)).ID = "RadPageView3";
+            
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.WebControls.Label __ctrl2;
+            System.Web.UI.LiteralControl __ctrl3;
+            System.Web.UI.WebControls.TextBox __ctrl4;
+            System.Web.UI.LiteralControl __ctrl5;
+            Telerik.Web.UI.RadEditor __ctrl6;
+            System.Web.UI.LiteralControl __ctrl7;
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            
+            __parser.AddParsedSubObject(__ctrl1 = this.__BuildControl__control151());
+
+            __parser.AddParsedSubObject(__ctrl2 = this.__BuildControlLabel2());
+
+            __parser.AddParsedSubObject(__ctrl3 = this.__BuildControl__control152());
+
+            __parser.AddParsedSubObject(__ctrl4 = this.__BuildControlEnrollmentSubject2());
+
+            __parser.AddParsedSubObject(__ctrl5 = this.__BuildControl__control153());
+
+            __parser.AddParsedSubObject(__ctrl6 = this.__BuildControlEnrollmentEmail2());
+
+            __parser.AddParsedSubObject(__ctrl7 = this.__BuildControl__control156());
+
+            return __ctrl;
+        }
     }
 }
