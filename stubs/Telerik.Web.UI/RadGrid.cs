@@ -23,15 +23,12 @@ namespace Telerik.Web.UI
 
     public class GridCommandEventArgs : CommandEventArgs
     {
-        public GridCommandEventArgs(GridItem item, object commandSource, CommandEventArgs originalArgs) : base(originalArgs)
+        public GridCommandEventArgs(GridItem item, CommandEventArgs originalArgs) : base(originalArgs)
         {
             Item = item;
-            CommandSource = commandSource;
         }
 
         public GridItem Item { get; private set; }
-
-        public object CommandSource { get; private set; }
     }
 
     public enum GridPagerMode
@@ -324,7 +321,7 @@ namespace Telerik.Web.UI
             }
             else if (command.CommandName == "Delete" && DeleteCommand != null)
             {
-                DeleteCommand(this, new GridCommandEventArgs((GridItem)((Control)source).NamingContainer, source, command));
+                DeleteCommand(this, new GridCommandEventArgs((GridItem)((Control)source).NamingContainer, command));
             }
             return true;
         }
