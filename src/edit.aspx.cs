@@ -70,7 +70,7 @@ namespace ASP
             // The question text is HTML-encoded before it is written into the row. Text such as
             // "<b>" is shown as typed rather than rendered as markup. Removing the encoding would
             // let any markup stored in a question reach the page as live HTML.
-            target.SetDataBoundString(0, System.Convert.ToString(System.Web.HttpUtility.HtmlEncode(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(this.Eval("Question"))), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, System.Convert.ToString(System.Web.HttpUtility.HtmlEncode(this.Eval("Question")), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -758,7 +758,7 @@ namespace ASP
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public admin_passwordresetportal_verificationpolicies_edit_aspx() {
-            ((global::admin_passwordresetportal_verificationpolicies_edit)(this)).AppRelativeVirtualPath = "~/admin/passwordresetportal/verificationpolicies/edit.aspx";
+            this.AppRelativeVirtualPath = "~/admin/passwordresetportal/verificationpolicies/edit.aspx";
         }
         
         private static System.Reflection.MethodInfo @__PageInspector_SetTraceData_Method = @__PageInspector_LoadHelper("SetTraceData");

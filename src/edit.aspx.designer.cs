@@ -173,9 +173,9 @@ namespace ASP {
             
             this.RadPageView1 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(__ctrl)).ID = "RadPageView1";
+            __ctrl.ID = "RadPageView1";
             
             System.Web.UI.LiteralControl __ctrl1;
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2;
@@ -375,9 +375,9 @@ namespace ASP {
             
             this.EnrollmentEmail1 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(__ctrl)).ID = "EnrollmentEmail1";
+            __ctrl.ID = "EnrollmentEmail1";
             
             __ctrl.Skin = "Metro";
             
@@ -427,9 +427,9 @@ namespace ASP {
             
             this.RadPageView2 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(__ctrl)).ID = "RadPageView2";
+            __ctrl.ID = "RadPageView2";
             
             System.Web.UI.LiteralControl __ctrl1;
             System.Web.UI.WebControls.Label __ctrl2;
@@ -581,9 +581,9 @@ namespace ASP {
             
             this.EnrollmentEmail2 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(__ctrl)).ID = "EnrollmentEmail2";
+            __ctrl.ID = "EnrollmentEmail2";
             
             __ctrl.Skin = "Metro";
             
@@ -633,9 +633,9 @@ namespace ASP {
             
             this.RadPageView3 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((System.Web.UI.Control)(__ctrl)).ID = "RadPageView3";
+            __ctrl.ID = "RadPageView3";
             
             System.Web.UI.LiteralControl __ctrl1;
             System.Web.UI.WebControls.Label __ctrl2;
