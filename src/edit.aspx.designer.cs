@@ -18,39 +18,39 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "padding: 10px;");
             
             System.Web.UI.LiteralControl __ctrl1;
-            System.Web.UI.WebControls.RadioButtonList __ctrl2;
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2;
             System.Web.UI.LiteralControl __ctrl3;
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl4;
+            System.Web.UI.WebControls.RadioButtonList __ctrl4;
             System.Web.UI.LiteralControl __ctrl5;
-            System.Web.UI.WebControls.RadioButtonList __ctrl6;
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl6;
             System.Web.UI.LiteralControl __ctrl7;
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl8;
             System.Web.UI.LiteralControl __ctrl9;
-            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl10;
+            System.Web.UI.WebControls.RadioButtonList __ctrl10;
             System.Web.UI.LiteralControl __ctrl11;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             
             __parser.AddParsedSubObject(__ctrl1 = this.__BuildControl__control122());
 
-            __parser.AddParsedSubObject(__ctrl4 = this.__BuildControlAutoEnrollmentWarning());
+            __parser.AddParsedSubObject(__ctrl2 = this.__BuildControlAutoEnrollmentWarning());
 
-            __parser.AddParsedSubObject(__ctrl5 = this.__BuildControl__control124());
+            __parser.AddParsedSubObject(__ctrl3 = this.__BuildControl__control124());
 
-            __parser.AddParsedSubObject(__ctrl6 = this.__BuildControlAutoEnroll());
+            __parser.AddParsedSubObject(__ctrl4 = this.__BuildControlAutoEnroll());
 
-            __parser.AddParsedSubObject(__ctrl7 = this.__BuildControl__control128());
+            __parser.AddParsedSubObject(__ctrl5 = this.__BuildControl__control128());
 
-            __parser.AddParsedSubObject(__ctrl8 = this.__BuildControlADAttributeNameDIV());
+            __parser.AddParsedSubObject(__ctrl6 = this.__BuildControlADAttributeNameDIV());
 
-            __parser.AddParsedSubObject(__ctrl9 = this.__BuildControl__control132());
+            __parser.AddParsedSubObject(__ctrl7 = this.__BuildControl__control132());
 
-            __parser.AddParsedSubObject(__ctrl10 = this.__BuildControlRandomPinNumberDIV());
+            __parser.AddParsedSubObject(__ctrl8 = this.__BuildControlRandomPinNumberDIV());
 
-            __parser.AddParsedSubObject(__ctrl11 = this.__BuildControl__control134());
+            __parser.AddParsedSubObject(__ctrl9 = this.__BuildControl__control134());
 
-            __parser.AddParsedSubObject(__ctrl2 = this.__BuildControlSendAutoEnrollmentEmail());
+            __parser.AddParsedSubObject(__ctrl10 = this.__BuildControlSendAutoEnrollmentEmail());
 
-            __parser.AddParsedSubObject(__ctrl3 = this.__BuildControl__control138());
+            __parser.AddParsedSubObject(__ctrl11 = this.__BuildControl__control138());
 
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 27951, 3367, false });
 
@@ -436,8 +436,8 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl3;
             System.Web.UI.WebControls.TextBox __ctrl4;
             System.Web.UI.LiteralControl __ctrl5;
-            Telerik.Web.UI.RadEditor __ctrl19;
-            System.Web.UI.LiteralControl __ctrl20;
+            Telerik.Web.UI.RadEditor __ctrl6;
+            System.Web.UI.LiteralControl __ctrl7;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             
             __parser.AddParsedSubObject(__ctrl1 = this.__BuildControl__control144());
@@ -450,9 +450,9 @@ namespace ASP {
 
             __parser.AddParsedSubObject(__ctrl5 = this.__BuildControl__control146());
 
-            __parser.AddParsedSubObject(__ctrl19 = this.__BuildControlEnrollmentEmail1());
+            __parser.AddParsedSubObject(__ctrl6 = this.__BuildControlEnrollmentEmail1());
 
-            __parser.AddParsedSubObject(__ctrl20 = this.__BuildControl__control149());
+            __parser.AddParsedSubObject(__ctrl7 = this.__BuildControl__control149());
 
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 31908, 2520, false });
 
