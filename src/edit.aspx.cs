@@ -294,8 +294,8 @@ namespace ASP
             @__ctrl1 = this.__BuildControl__control93();
             // Children are appended in render order: leading markup, the grid, a line break, the
             // add link, then the closing fieldset markup. The markup in __BuildControl__control119
-            // closes tags opened before this div. Moving these calls around would leave the HTML
-            // unbalanced.
+            // closes the div and fieldset that __BuildControl__control93 opens. Moving these calls
+            // around would leave the HTML unbalanced.
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
             Telerik.Web.UI.RadGrid @__ctrl2;
